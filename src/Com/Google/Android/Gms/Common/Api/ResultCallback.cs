@@ -1,0 +1,10 @@
+namespace Com.Google.Android.Gms.Common.Api
+{
+	/// <summary>
+	/// The constraint limits R to Result types, so getStatus is always available.
+	/// </summary>
+	public interface ResultCallback<R> where R : global::Com.Google.Android.Gms.Common.Api.Result
+	{
+		void onResult(R arg_Result_1);
+	}
+}

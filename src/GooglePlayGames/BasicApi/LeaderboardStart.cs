@@ -1,0 +1,11 @@
+namespace GooglePlayGames.BasicApi
+{
+    /// <summary>
+    /// Values start at 1, so default(LeaderboardStart), which is 0, is not a named member.
+    /// </summary>
+    public enum LeaderboardStart
+    {
+        TopScores = 1,
+        PlayerCentered = 2
+    }
+}

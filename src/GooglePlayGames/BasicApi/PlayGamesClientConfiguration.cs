@@ -1,0 +1,10 @@
+namespace GooglePlayGames.BasicApi
+{
+    /// <summary>
+    /// shouldAutoAccept tells the handler whether the invitation should be accepted without asking
+    /// the player.
+    /// </summary>
+    public delegate void InvitationReceivedDelegate(
+        GooglePlayGames.BasicApi.Multiplayer.Invitation invitation,
+        bool shouldAutoAccept);
+}
