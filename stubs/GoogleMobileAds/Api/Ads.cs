@@ -1,0 +1,75 @@
+// Stand-ins for the Google Mobile Ads API (GoogleMobileAds.Api): no network; a request loads a
+// test ad at once, and showing an ad writes one log line naming it and its unit id.
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace GoogleMobileAds.Api
+{
+    public class AdRequest
+    {
+        public const string TestDeviceSimulator = "SIMULATOR";
+
+        public List<string> TestDevices { get; private set; }
+
+        public class Builder
+        {
+            readonly List<string> cihazlar = new List<string>();
+
+            public Builder AddTestDevice(string deviceId)
+            {
+                cihazlar.Add(deviceId);
+                return this;
+            }
+
+            public AdRequest Build() { return new AdRequest { TestDevices = new List<string>(cihazlar) }; }
+        }
+    }
+
+    public class AdSize
+    {
+        public static readonly AdSize SmartBanner = new AdSize();
+    }
+
+    public enum AdPosition { Bottom }
+
+    public class AdFailedToLoadEventArgs : EventArgs
+    {
+    }
+
+    public class CustomNativeEventArgs : EventArgs
+    {
+    }
+
+    public class BannerView
+    {
+        readonly string reklamKimligi;
+        bool yuklendi;
+
+        public BannerView(string adUnitId, AdSize adSize, AdPosition position) { reklamKimligi = adUnitId; }
+
+        public void LoadAd(AdRequest request) { yuklendi = true; }
+
+        public void Show()
+        {
+            if (yuklendi) Debug.Log("Banner ad shown: " + reklamKimligi);
+        }
+    }
+
+    public class InterstitialAd
+    {
+        readonly string reklamKimligi;
+        bool yuklendi;
+
+        public InterstitialAd(string adUnitId) { reklamKimligi = adUnitId; }
+
+        public void LoadAd(AdRequest request) { yuklendi = true; }
+
+        public bool IsLoaded() { return yuklendi; }
+
+        public void Show()
+        {
+            if (yuklendi) Debug.Log("Interstitial ad shown: " + reklamKimligi);
+        }
+    }
+}
