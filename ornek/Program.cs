@@ -23,7 +23,7 @@ namespace Ornek
             {
                 sahneler[i] = i % 6 == 5 ? (i == 5 ? "Bulmaca" : "Bulmaca" + (i / 6 + 1), () => { }) : ("Level" + i, KosuSahnesi.Kur);
             }
-            sahneler[24] = ("Final", () => { });
+            sahneler[24] = ("Final", FinalSahnesi.Kur);
             sahneler[25] = ("Seviyeler", MenuSahneleri.Seviyeler);
             return sahneler;
         }

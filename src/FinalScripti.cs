@@ -17,7 +17,7 @@ public class FinalScripti : MonoBehaviour {
 	void Start () {
 		KapiFinalDurumu = 0;
 		YurumeDurumu = 0;
-		yurume1 = transform.position.z;
+		yurume1 = 0;
 	}
 
 	// Update is called once per frame

@@ -8,16 +8,16 @@ public class TiklamaFinal : MonoBehaviour {
 	int bolumSayisi;
 	// Use this for initialization
 	void Start () {
-		// Displayed level skips one number per threshold passed, e.g. Level 10 shows 8 and Level
-		// 15 shows 12.
+		// Displayed level skips the puzzle scenes 5, 11 and 17 before it, e.g. Level 10 shows 9
+		// and Level 15 shows 13.
 		bolumSayisi=TiklamaMenu.Level;
-		if(TiklamaMenu.Level >4){
+		if(TiklamaMenu.Level >5){
 			bolumSayisi=TiklamaMenu.Level-1;
 		}
-		if(TiklamaMenu.Level >9){
+		if(TiklamaMenu.Level >11){
 			bolumSayisi=TiklamaMenu.Level-2;
 		}
-		if(TiklamaMenu.Level >14){
+		if(TiklamaMenu.Level >17){
 			bolumSayisi=TiklamaMenu.Level-3;
 		}
 		if(PlayerPrefs.GetInt("Dil")==0){

@@ -8,59 +8,6 @@ using Xunit;
 
 public class KosuTestleri : OyunTesti
 {
-    /// <summary>Loads runner scene sahne through Oyna, with the tutorial already seen.</summary>
-    void SeviyeyeGir(int sahne)
-    {
-        PlayerPrefs.SetInt("ilkOyun", 1);
-        PlayerPrefs.SetInt("Level", sahne - 1);
-        Baslat();
-        Komut("click Oyna", "wait 0.5");
-        Assert.Equal(sahne, Application.loadedLevel);
-    }
-
-    static Transform Adam { get { return GameObject.Find("Adam").transform; } }
-
-    void KosuyuBekle()
-    {
-        Bekle(() => KameraBaslangic.OyunHazir == 1, 8, "the run to start");
-    }
-
-    /// <summary>Swipes until the runner stands in the lane at x.</summary>
-    void Seride(float x)
-    {
-        int sahne = Application.loadedLevel;
-        for (int deneme = 0; Application.loadedLevel == sahne && Math.Abs(Adam.position.x - x) > 0.01f; deneme++)
-        {
-            Assert.True(deneme < 4, "could not reach lane " + x + " from " + Adam.position + " " + SwipeScripti.KapidanGecmeDurumu + " " + KameraBaslangic.OyunHazir + " " + AnimasyonScripti.kosmaDurumu);
-            Program.Kaydir(x < Adam.position.x ? -400 : 400);
-            Komut("wait 0.6");
-        }
-    }
-
-    static bool SolDogru { get { return GameObject.Find("Kapi0").tag == "KapiSol"; } }
-
-    /// <summary>
-    /// Takes the lane of the right answer and runs until the board moves on to the next wall;
-    /// returns the points that the frame of the pass gave.
-    /// </summary>
-    int DogruKapidanGec()
-    {
-        Transform tahta = GameObject.Find("Canvas").transform;
-        float eski = tahta.position.z;
-        int sahne = Application.loadedLevel;
-        Seride(SolDogru ? -1.5f : 1.5f);
-        for (float t = 0; ; t += Program.Kare)
-        {
-            Assert.True(t < 8, "waited 8 s for a pass");
-            int puan = TiklamaMenu.OyunPuani;
-            Engine.Step(Program.Kare);
-            if (tahta.position.z != eski || Application.loadedLevel != sahne) return TiklamaMenu.OyunPuani - puan;
-        }
-    }
-
-    /// <summary>Runs on past the open door, which a lane change would run into.</summary>
-    void KapiyiGec() { Komut("wait 0.7"); }
-
     [Fact]
     public void Giris_CanavarGelirKameraDonerSonraKosuBaslar()
     {
@@ -130,17 +77,6 @@ public class KosuTestleri : OyunTesti
         Assert.Equal(1, Application.loadedLevel);
     }
 
-    void Carp()
-    {
-        Seride(SolDogru ? 1.5f : -1.5f);
-        Bekle(() => AnimasyonScripti.kosmaDurumu == 0, 8, "the crash");
-    }
-
-    void MenuyuBekle()
-    {
-        Bekle(() => GameObject.Find("CanvasMenu") != null, 10, "the end menu");
-    }
-
     [Fact]
     public void YanlisKapi_CanavarYakalarPuanKaydedilirMenuVeTekrar()
     {
@@ -193,22 +129,6 @@ public class KosuTestleri : OyunTesti
         Assert.Single(log.Split('\n'), satir => satir == "Interstitial ad shown: YOUR_INTERSTITIAL_AD_UNIT_ID");
     }
 
-    /// <summary>Passes doors until a knife stands ahead, then runs into it.</summary>
-    GameObject BicakAl()
-    {
-        for (int gecis = 0; GameObject.Find("Bicak") == null; gecis++)
-        {
-            Assert.True(gecis < 20, "no knife in 20 passes");
-            DogruKapidanGec();
-            KapiyiGec();
-        }
-        GameObject bicak = GameObject.Find("Bicak");
-        int puan = TiklamaMenu.OyunPuani;
-        Seride(bicak.transform.position.x);
-        Bekle(() => TiklamaMenu.OyunPuani == puan + 3, 6, "the knife");
-        return bicak;
-    }
-
     [Fact]
     public void Bicak_UcuncuPuanCanavaraUcarCanAzalir()
     {
@@ -242,19 +162,7 @@ public class KosuTestleri : OyunTesti
         SeviyeyeGir(3);
         PlayerPrefs.SetInt("Puan", 7);
         KosuyuBekle();
-        for (int gecis = 0; Application.loadedLevel == 3; gecis++)
-        {
-            Assert.True(gecis < 60, "the level goes on after 60 passes");
-            GameObject bicak = GameObject.Find("Bicak");
-            if (bicak != null && bicak.transform.position.z > Adam.position.z && bicak.GetComponent<BicakScript>() != null)
-            {
-                int puan = TiklamaMenu.OyunPuani;
-                Seride(bicak.transform.position.x);
-                Bekle(() => TiklamaMenu.OyunPuani == puan + 3, 6, "the knife");
-            }
-            DogruKapidanGec();
-            KapiyiGec();
-        }
+        SeviyeyiKazan();
         Assert.Equal(24, Application.loadedLevel);
         Assert.Equal(3, PlayerPrefs.GetInt("Level"));
         Assert.Equal(1, BicakScript.LevelPuanKazan);
