@@ -21,7 +21,7 @@ namespace Ornek
             sahneler[0] = ("AnaMenu", MenuSahneleri.AnaMenu);
             for (int i = 1; i <= 23; i++)
             {
-                sahneler[i] = i % 6 == 5 ? (i == 5 ? "Bulmaca" : "Bulmaca" + (i / 6 + 1), () => { }) : ("Level" + i, KosuSahnesi.Kur);
+                sahneler[i] = i % 6 == 5 ? (i == 5 ? "Bulmaca" : "Bulmaca" + (i / 6 + 1), BulmacaSahnesi.Kur) : ("Level" + i, KosuSahnesi.Kur);
             }
             sahneler[24] = ("Final", FinalSahnesi.Kur);
             sahneler[25] = ("Seviyeler", MenuSahneleri.Seviyeler);

@@ -12,7 +12,7 @@ public class SansScripti : MonoBehaviour {
 
 	/// <summary>
 	/// While this is 1, Update starts a new BeklemeSonrakilevel every frame; the first to finish
-	/// loads the next level.
+	/// loads the next level. Start clears it, so the next puzzle scene does not walk off unplayed.
 	/// </summary>
 	public static int SonrakilevelDurumu = 0;
 
@@ -78,6 +78,7 @@ public class SansScripti : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 
+		SonrakilevelDurumu = 0;
 		ortamSesi.Play();
 		ortamSesi.loop = true;
 		ayaksesi.Play();
