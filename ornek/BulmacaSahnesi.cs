@@ -11,16 +11,10 @@ namespace Ornek
     {
         public static void Kur()
         {
-            GameObject adam = Ornek.Kur.Nesne("Adam");
-            adam.tag = "Adam";
-            Ornek.Kur.Kutu(adam, new Vector3(0, 0.9f, 0), new Vector3(0.6f, 1.8f, 0.6f));
+            GameObject adam = KosuSahnesi.Adam();
             SansScripti sans = adam.AddComponent<SansScripti>();
             sans.animasyon = adam.AddComponent<Animator>();
-            SwipeScripti swipe = adam.AddComponent<SwipeScripti>();
-            swipe.Adam = adam;
-            swipe.minSwipeDistX = 100;
-            swipe.minSwipeDistY = 100;
-            swipe.swipeSes = Ornek.Kur.Ses("SwipeSes");
+            KosuSahnesi.SwipeEkle(adam);
             sans.Kamera = Ornek.Kur.Nesne("Kamera", adam, new Vector3(0, 1.2f, -3));
 
             for (int d = 0; d < 2; d++)

@@ -10,16 +10,10 @@ namespace Ornek
     {
         public static void Kur()
         {
-            GameObject adam = Ornek.Kur.Nesne("Adam");
-            adam.tag = "Adam";
-            Ornek.Kur.Kutu(adam, new Vector3(0, 0.9f, 0), new Vector3(0.6f, 1.8f, 0.6f));
+            GameObject adam = Adam();
             AnimasyonScripti kosu = adam.AddComponent<AnimasyonScripti>();
             kosu.animasyon = adam.AddComponent<Animator>();
-            SwipeScripti swipe = adam.AddComponent<SwipeScripti>();
-            swipe.Adam = adam;
-            swipe.minSwipeDistX = 100;
-            swipe.minSwipeDistY = 100;
-            swipe.swipeSes = Ornek.Kur.Ses("SwipeSes");
+            SwipeEkle(adam);
 
             GameObject canavar = Ornek.Kur.Nesne("Canavar", null, new Vector3(0, 0, -25), new Vector3(0, 90, 0));
             canavar.tag = "Canavar";
@@ -80,6 +74,25 @@ namespace Ornek
             kosu.Bicak = bicak;
             kosu.Effect = Engine.Prefab("Effect");
             kosu.BicakNeredenCikacak = Engine.Prefab("BicakNeredenCikacak");
+        }
+
+        /// <summary>The runner "Adam", tagged "Adam", with a solid box 0.6 wide and 1.8 high.</summary>
+        public static GameObject Adam()
+        {
+            GameObject adam = Ornek.Kur.Nesne("Adam");
+            adam.tag = "Adam";
+            Ornek.Kur.Kutu(adam, new Vector3(0, 0.9f, 0), new Vector3(0.6f, 1.8f, 0.6f));
+            return adam;
+        }
+
+        /// <summary>SwipeScripti moving adam, taking swipes of 100 pixels or more.</summary>
+        public static void SwipeEkle(GameObject adam)
+        {
+            SwipeScripti swipe = adam.AddComponent<SwipeScripti>();
+            swipe.Adam = adam;
+            swipe.minSwipeDistX = 100;
+            swipe.minSwipeDistY = 100;
+            swipe.swipeSes = Ornek.Kur.Ses("SwipeSes");
         }
 
         /// <summary>

@@ -33,8 +33,6 @@ namespace UnityEngine
         static AsyncOperation yukleme;
         static int kare;
 
-        internal static bool Kuruluyor { get; private set; }
-
         /// <summary>Takes the build settings (scene i is scenes[i]) and loads scene 0.</summary>
         public static void Begin(params (string name, Action build)[] scenes)
         {
@@ -409,15 +407,7 @@ namespace UnityEngine
 
             Application.loadedLevel = index;
             Application.loadedLevelName = sahneler[index].ad;
-            Kuruluyor = true;
-            try
-            {
-                sahneler[index].kur();
-            }
-            finally
-            {
-                Kuruluyor = false;
-            }
+            sahneler[index].kur();
             foreach (GameObject nesne in Nesneler())
             {
                 if (nesne.transform.parent == null) Uyandir(nesne);

@@ -1,6 +1,5 @@
 // Stand-in for Unity's GameObject (UnityEngine): name, tag, active state, transform, components,
 // and the look-ups Find and FindGameObjectWithTag, which see active objects of the loaded scene.
-using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -39,17 +38,14 @@ namespace UnityEngine
         {
             var bilesen = new T { gameObject = this };
             bilesenler.Add(bilesen);
-            if (!Engine.Kuruluyor && sahnede && activeInHierarchy && bilesen is MonoBehaviour davranis) Engine.Uyandir(davranis);
             return bilesen;
         }
 
-        public T GetComponent<T>() where T : Component { return (T)GetComponent(typeof(T)); }
-
-        internal Component GetComponent(Type tip)
+        public T GetComponent<T>() where T : Component
         {
             foreach (Component bilesen in bilesenler)
             {
-                if (tip.IsInstanceOfType(bilesen)) return bilesen;
+                if (bilesen is T aranan) return aranan;
             }
             return null;
         }

@@ -6,7 +6,7 @@ namespace UnityEngine
 {
     public enum KeyCode { A, D, Escape }
 
-    public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
+    public enum TouchPhase { Began, Ended }
 
     public struct Touch
     {

@@ -1,7 +1,6 @@
-// Stand-in for Unity's Object (UnityEngine): names, Instantiate (a copy of an object with its
+// Stand-in for Unity's Object (UnityEngine): names, Instantiate (a copy of a GameObject with its
 // children and components) and Destroy (at the end of the frame, or after a delay).
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 
@@ -15,12 +14,11 @@ namespace UnityEngine
 
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
         {
-            GameObject kaynak = original as GameObject ?? ((Component)original).gameObject;
-            GameObject kopya = Kopyala(kaynak);
+            GameObject kopya = Kopyala((GameObject)original);
             kopya.transform.position = position;
             kopya.transform.rotation = rotation;
             Engine.Uyandir(kopya);
-            return original is GameObject ? kopya : kopya.GetComponent(original.GetType());
+            return kopya;
         }
 
         public static void Destroy(Object obj) { Destroy(obj, 0f); }
@@ -81,7 +79,7 @@ namespace UnityEngine
                     {
                         alan.SetValue(bilesen, yeni);
                     }
-                    else if (deger is Array dizi && deger is IList liste && typeof(Object).IsAssignableFrom(dizi.GetType().GetElementType()))
+                    else if (deger is Array dizi && typeof(Object).IsAssignableFrom(dizi.GetType().GetElementType()))
                     {
                         Array yeniDizi = (Array)dizi.Clone();
                         for (int i = 0; i < yeniDizi.Length; i++)

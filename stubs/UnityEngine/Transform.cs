@@ -49,7 +49,7 @@ namespace UnityEngine
             set { rotation = Quaternion.Euler(value); }
         }
 
-        public Vector3 TransformPoint(Vector3 nokta) { return position + rotation * nokta; }
+        internal Vector3 TransformPoint(Vector3 nokta) { return position + rotation * nokta; }
 
         public void Translate(Vector3 translation) { position = position + rotation * translation; }
 

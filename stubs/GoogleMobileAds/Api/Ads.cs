@@ -1,7 +1,6 @@
 // Stand-ins for the Google Mobile Ads API (GoogleMobileAds.Api): no network; a request loads a
 // test ad at once, and showing an ad writes one log line naming it and its unit id.
 using System;
-using System.Collections.Generic;
 using UnityEngine;
 
 namespace GoogleMobileAds.Api
@@ -10,19 +9,12 @@ namespace GoogleMobileAds.Api
     {
         public const string TestDeviceSimulator = "SIMULATOR";
 
-        public List<string> TestDevices { get; private set; }
-
+        /// <summary>Test ads are all there is here, so the devices named change nothing.</summary>
         public class Builder
         {
-            readonly List<string> cihazlar = new List<string>();
+            public Builder AddTestDevice(string deviceId) { return this; }
 
-            public Builder AddTestDevice(string deviceId)
-            {
-                cihazlar.Add(deviceId);
-                return this;
-            }
-
-            public AdRequest Build() { return new AdRequest { TestDevices = new List<string>(cihazlar) }; }
+            public AdRequest Build() { return new AdRequest(); }
         }
     }
 
