@@ -137,8 +137,10 @@ public class MenuTestleri : OyunTesti
         using Process islem = Process.Start(bilgi);
         islem.StandardInput.WriteLine("key Escape");
         islem.StandardInput.WriteLine("show");
+        islem.StandardInput.Close();
         string cikti = islem.StandardOutput.ReadToEnd();
         Assert.True(islem.WaitForExit(20000));
+        Assert.NotEqual(0, islem.ExitCode);
         Assert.Contains("Banner ad shown", cikti);
         Assert.DoesNotContain("Scene 0", cikti);
         Directory.Delete(klasor, true);
