@@ -48,7 +48,7 @@ public class AnimasyonScripti : MonoBehaviour {
 
    	private string soru, cevap1, cevap2;
 
-   	private GoogleMobileAds.Api.InterstitialAd gecisreklami;
+   	private static GoogleMobileAds.Api.InterstitialAd gecisreklami;
     /// <summary>
     /// Static so the crash count carries over when the scene is loaded again for another try.
     /// </summary>
@@ -503,9 +503,11 @@ public class AnimasyonScripti : MonoBehaviour {
 	}//Leveli sorulardan ceker.
 
 	/// <summary>
-	/// Requests one interstitial at each scene start; ReklamiGoster shows it on the fourth crash.
+	/// Requests one interstitial at each scene start, destroying the one before; ReklamiGoster
+	/// shows it on the fourth crash.
 	/// </summary>
 	void ReklamAl(){
+		if (gecisreklami != null) gecisreklami.Destroy ();
 		gecisreklami = new InterstitialAd ("YOUR_INTERSTITIAL_AD_UNIT_ID");
 		AdRequest request = new AdRequest.Builder ()
 			.AddTestDevice ("SIMULATOR")

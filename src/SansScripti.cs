@@ -73,7 +73,7 @@ public class SansScripti : MonoBehaviour {
 	public AudioSource OrtamSesiNature;
 	public AudioSource FinalMuzik;
 
-	private InterstitialAd gecisreklami;
+	private static InterstitialAd gecisreklami;
 	private static int reklamSayisi = 0;
 	// Use this for initialization
 	void Start () {
@@ -350,6 +350,7 @@ public class SansScripti : MonoBehaviour {
 
 	private void ReklamAl()
     {
+        if (gecisreklami != null) gecisreklami.Destroy();
         gecisreklami = new InterstitialAd("ca-app-pub-0000000000000000/0000000000");
         AdRequest istek = new AdRequest.Builder().AddTestDevice(AdRequest.TestDeviceSimulator).AddTestDevice("TEST_DEVICE_ID_1").AddTestDevice("TEST_DEVICE_ID_2").Build();
         gecisreklami.LoadAd(istek);

@@ -87,7 +87,7 @@ public class SwipeScripti : MonoBehaviour {
 		// MoveTowards advances at most sagSolHizi units per frame, so the speed depends on frame
 		// rate; at 0.1, one 1.5 lane change takes about 15 frames.
 		Adam.transform.position=Vector3.MoveTowards(Adam.transform.position,new Vector3(Adam.transform.position.x+AdamKonum,Adam.transform.position.y,Adam.transform.position.z),sagSolHizi);
-		if(Adam.transform.position.x > AdamKonum || Adam.transform.position.x==0){
+		if(Adam.transform.position.x > AdamKonum || Mathf.Abs(Adam.transform.position.x) < sagSolHizi/2){
 			sagDurumu=false;
 		}
 	}
@@ -95,7 +95,7 @@ public class SwipeScripti : MonoBehaviour {
 	// returns to 1.
 	if(solDurumu && KapidanGecmeDurumu==1){
 		Adam.transform.position=Vector3.MoveTowards(Adam.transform.position,new Vector3(Adam.transform.position.x-AdamKonum,Adam.transform.position.y,Adam.transform.position.z),sagSolHizi);
-		if(Adam.transform.position.x < -AdamKonum){
+		if(Adam.transform.position.x < -AdamKonum || Mathf.Abs(Adam.transform.position.x) < sagSolHizi/2){
 			solDurumu=false;
 		}
 	}

@@ -39,7 +39,7 @@ public class TiklamaMenu : MonoBehaviour
     string lidertablosuString = "YOUR_LEADERBOARD_ID";
 
     /* Reklam idm */
-    BannerView bannerReklam;
+    static BannerView bannerReklam;
 
     void Awake()
     {
@@ -85,12 +85,13 @@ public class TiklamaMenu : MonoBehaviour
 
         if (Input.GetKeyDown(KeyCode.Escape)) //telefonun geri butonu
         {
-            // Only scene 0 and scene 12 react to back; every other scene ignores the key.
+            // Only scene 0 and the level select, scene 25, react to back; every other scene
+            // ignores the key.
             if (Application.loadedLevel == 0)
             {
                 Process.GetCurrentProcess().Kill();
             }
-            if(Application.loadedLevel == 12)
+            if(Application.loadedLevel == 25)
             {
                 Application.LoadLevel(0);
             }
@@ -350,8 +351,10 @@ public class TiklamaMenu : MonoBehaviour
 
     private void BannerReklamGoster()
     {
-        // Called only from the main menu's Start, so each time scene 0 starts, a new banner is
-        // created and requested. Devices listed with AddTestDevice receive test ads.
+        // Called only from the main menu's Start, so each time scene 0 starts, the banner before
+        // is destroyed and a new one is created and requested. Devices listed with AddTestDevice
+        // receive test ads.
+        if (bannerReklam != null) bannerReklam.Destroy();
         bannerReklam = new BannerView("YOUR_AD_UNIT_ID", AdSize.SmartBanner, AdPosition.Bottom);
         AdRequest request = new AdRequest.Builder()
                                 .AddTestDevice(AdRequest.TestDeviceSimulator)

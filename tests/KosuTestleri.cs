@@ -209,7 +209,9 @@ public class KosuTestleri : OyunTesti
         Komut("swipe left", "wait 0.6");
         Assert.Equal(-1.5f, Adam.position.x);
         Komut("key D", "wait 0.6");
-        Assert.True(Adam.position.x > -1.4f);
+        Assert.InRange(Adam.position.x, -0.05f, 0.05f);
+        Komut("swipe right", "wait 0.6", "swipe left", "wait 0.6");
+        Assert.InRange(Adam.position.x, -0.05f, 0.05f);
 
         Komut("key Escape");
         Assert.Equal(0, Application.loadedLevel);

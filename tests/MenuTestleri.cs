@@ -110,8 +110,10 @@ public class MenuTestleri : OyunTesti
         Assert.Contains("Yukleniyor: Chance\\nLoading...", Goster());
 
         Baslat();
+        Yeni();
         Komut("click Seviyeler", "click Geri");
         Assert.Equal(0, Application.loadedLevel);
+        Assert.Contains("Banner ad destroyed: YOUR_AD_UNIT_ID\nBanner ad shown: YOUR_AD_UNIT_ID", Yeni());
     }
 
     [Fact]

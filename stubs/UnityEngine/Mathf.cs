@@ -5,6 +5,8 @@ namespace UnityEngine
     {
         /// <summary>1 for zero and positive values, -1 for negative ones, as in Unity.</summary>
         public static float Sign(float f) { return f >= 0f ? 1f : -1f; }
+
+        public static float Abs(float f) { return System.Math.Abs(f); }
     }
 
     public struct Color

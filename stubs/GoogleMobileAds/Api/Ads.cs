@@ -1,5 +1,5 @@
 // Stand-ins for the Google Mobile Ads API (GoogleMobileAds.Api): no network; a request loads a
-// test ad at once, and showing an ad writes one log line naming it and its unit id.
+// test ad at once, and showing or destroying an ad writes one log line naming it and its unit id.
 using System;
 using UnityEngine;
 
@@ -46,6 +46,12 @@ namespace GoogleMobileAds.Api
         {
             if (yuklendi) Debug.Log("Banner ad shown: " + reklamKimligi);
         }
+
+        public void Destroy()
+        {
+            yuklendi = false;
+            Debug.Log("Banner ad destroyed: " + reklamKimligi);
+        }
     }
 
     public class InterstitialAd
@@ -62,6 +68,12 @@ namespace GoogleMobileAds.Api
         public void Show()
         {
             if (yuklendi) Debug.Log("Interstitial ad shown: " + reklamKimligi);
+        }
+
+        public void Destroy()
+        {
+            yuklendi = false;
+            Debug.Log("Interstitial ad destroyed: " + reklamKimligi);
         }
     }
 }
