@@ -66,16 +66,6 @@ public class SwipeScripti : MonoBehaviour {
 			sagDurumu=true;
 			solDurumu=false;
 		}
-		if (Input.GetKey(KeyCode.D) && KameraBaslangic.OyunHazir==1) {
-			swipeSes.Play();
-			sagDurumu=true;
-			solDurumu=false;
-		}
-		if (Input.GetKey(KeyCode.A) && KameraBaslangic.OyunHazir==1) {
-			swipeSes.Play();
-			solDurumu=true;
-			sagDurumu=false;
-		}
 		if (Input.GetKey(KeyCode.A) && KameraBaslangic.OyunHazir==1) {
 			swipeSes.Play();
 			solDurumu=true;
