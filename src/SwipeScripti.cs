@@ -11,9 +11,9 @@ public class SwipeScripti : MonoBehaviour {
 	public static int KapidanGecmeDurumu=1;
 	public static float sagSolHizi;
 	/// <summary>
-	/// Lane spacing, which matches the ±1.5 clamp below, giving lanes at -1.5, 0 and 1.5.
+	/// Lane spacing, and also the bound of the outer lanes, giving lanes at -1.5, 0 and 1.5.
 	/// </summary>
-	private float AdamKonum=1.5f;
+	private float SeritAraligi=1.5f;
 	void Start () {
 		// The four puzzle scenes get a slower lane change than every other scene.
 		if(Application.loadedLevelName=="Bulmaca" || Application.loadedLevelName=="Bulmaca2" || Application.loadedLevelName=="Bulmaca3" || Application.loadedLevelName=="Bulmaca4"){
@@ -76,25 +76,25 @@ public class SwipeScripti : MonoBehaviour {
 	if(sagDurumu && KapidanGecmeDurumu==1){
 		// MoveTowards advances at most sagSolHizi units per frame, so the speed depends on frame
 		// rate; at 0.1, one 1.5 lane change takes about 15 frames.
-		Adam.transform.position=Vector3.MoveTowards(Adam.transform.position,new Vector3(Adam.transform.position.x+AdamKonum,Adam.transform.position.y,Adam.transform.position.z),sagSolHizi);
-		if(Adam.transform.position.x > AdamKonum || Mathf.Abs(Adam.transform.position.x) < sagSolHizi/2){
+		Adam.transform.position=Vector3.MoveTowards(Adam.transform.position,new Vector3(Adam.transform.position.x+SeritAraligi,Adam.transform.position.y,Adam.transform.position.z),sagSolHizi);
+		if(Adam.transform.position.x > SeritAraligi || Mathf.Abs(Adam.transform.position.x) < sagSolHizi/2){
 			sagDurumu=false;
 		}
 	}
 	// Moves only while KapidanGecmeDurumu is 1; the flag stays set and movement resumes once it
 	// returns to 1.
 	if(solDurumu && KapidanGecmeDurumu==1){
-		Adam.transform.position=Vector3.MoveTowards(Adam.transform.position,new Vector3(Adam.transform.position.x-AdamKonum,Adam.transform.position.y,Adam.transform.position.z),sagSolHizi);
-		if(Adam.transform.position.x < -AdamKonum || Mathf.Abs(Adam.transform.position.x) < sagSolHizi/2){
+		Adam.transform.position=Vector3.MoveTowards(Adam.transform.position,new Vector3(Adam.transform.position.x-SeritAraligi,Adam.transform.position.y,Adam.transform.position.z),sagSolHizi);
+		if(Adam.transform.position.x < -SeritAraligi || Mathf.Abs(Adam.transform.position.x) < sagSolHizi/2){
 			solDurumu=false;
 		}
 	}
 	// Hard clamp to the outer lanes whatever the move flags say.
-	if(Adam.transform.position.x>1.5f){
-		Adam.transform.position=new Vector3(1.5f,Adam.transform.position.y,Adam.transform.position.z);
+	if(Adam.transform.position.x>SeritAraligi){
+		Adam.transform.position=new Vector3(SeritAraligi,Adam.transform.position.y,Adam.transform.position.z);
 	}
-	if(Adam.transform.position.x<-1.5f){
-		Adam.transform.position=new Vector3(-1.5f,Adam.transform.position.y,Adam.transform.position.z);
+	if(Adam.transform.position.x<-SeritAraligi){
+		Adam.transform.position=new Vector3(-SeritAraligi,Adam.transform.position.y,Adam.transform.position.z);
 	}
 	}
 
