@@ -19,7 +19,7 @@ public class AnimasyonScripti : MonoBehaviour {
 	public static int finalDurumu; //kosmaDurumu finalDurumu sirasiyla degisiyor.
 	public AudioSource kukreme,ayakSesi,ciglik,finalSes,Kilit;
 	public GameObject Canvas,CanvasMenu,Bicak,BicakNeredenCikacak,Effect;
-	private GameObject x,yEffect;
+	private GameObject yeniBicak,yeniEffect;
 	public GameObject[] Duvar = new GameObject [2];
 	private int DuvarSirasi = 1; //hareket ettiren şeyin ta kendisi.
 	public GameObject[] Kapi = new GameObject [4]; //kapilara tag leri vermek ve konumlarını degistirmemiz gerekiyor.
@@ -355,17 +355,17 @@ public class AnimasyonScripti : MonoBehaviour {
 				vec = new Vector3 (-1.5f, transform.position.y + 1.2f, transform.position.z + 11);
 			}
 		
-			x = Instantiate (Bicak, vec, BicakNeredenCikacak.transform.rotation) as GameObject;
+			yeniBicak = Instantiate (Bicak, vec, BicakNeredenCikacak.transform.rotation) as GameObject;
 			// Shifts one unit along the knife's own forward axis before tilting it 90 degrees; the
 			// effect gets the same moves so both line up.
-			x.transform.Translate (Vector3.forward);
-			x.transform.Rotate (90, 0, 0);
+			yeniBicak.transform.Translate (Vector3.forward);
+			yeniBicak.transform.Rotate (90, 0, 0);
 
-			yEffect = Instantiate (Effect, vec, BicakNeredenCikacak.transform.rotation) as GameObject;
+			yeniEffect = Instantiate (Effect, vec, BicakNeredenCikacak.transform.rotation) as GameObject;
 			// Parented so the effect follows the knife and is destroyed with it.
-			yEffect.transform.parent = x.transform;
-			yEffect.transform.Translate (Vector3.forward);
-			yEffect.transform.Rotate (90, 0, 0);
+			yeniEffect.transform.parent = yeniBicak.transform;
+			yeniEffect.transform.Translate (Vector3.forward);
+			yeniEffect.transform.Rotate (90, 0, 0);
 		}
 	}//Bicak Olustur bitti.
 
