@@ -510,7 +510,7 @@ public class AnimasyonScripti : MonoBehaviour {
 		if (gecisreklami != null) gecisreklami.Destroy ();
 		gecisreklami = new InterstitialAd ("YOUR_INTERSTITIAL_AD_UNIT_ID");
 		AdRequest request = new AdRequest.Builder ()
-			.AddTestDevice ("SIMULATOR")
+			.AddTestDevice (AdRequest.TestDeviceSimulator)
 			.AddTestDevice ("YOUR_TEST_DEVICE_ID_1")
 			.AddTestDevice ("YOUR_TEST_DEVICE_ID_2")
 			.Build ();

@@ -1,5 +1,5 @@
 /// <summary>
-/// TiklamaMenu holds its own copy of the leaderboard ID string, so change it together with
+/// Google Play Games ids of the leaderboard and achievements; TiklamaMenu reports the score to
 /// leaderboard_horror_math.
 /// </summary>
 public static class Leaderboard

@@ -36,7 +36,7 @@ public class TiklamaMenu : MonoBehaviour
     public Text PuanText;
 
     /* Kendi idmiz */
-    string lidertablosuString = "YOUR_LEADERBOARD_ID";
+    string lidertablosuString = Leaderboard.leaderboard_horror_math;
 
     /* Reklam idm */
     static BannerView bannerReklam;
