@@ -367,7 +367,7 @@ public class TiklamaMenu : MonoBehaviour
     }
     /******************************REKLAM*************************************/
 
-    /**************************DÝL**************************/
+    /**************************DİL**************************/
     private void Dil()
     {
         // Alpha 1 marks the selected language's flag and 0.3 dims the other one. GameObject.Find
